@@ -1,0 +1,8 @@
+namespace STspeech.My {
+    
+    
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("MyTemplate", "11.0.0.0")]
+    internal class MyComputer : global::Microsoft.VisualBasic.Devices.Computer {
+    }
+}
