@@ -81,12 +81,15 @@ namespace STspeech
 				try
 				{
 					speechSynthesizer.Speak(value);
-					speechSynthesizer.Dispose();
 				}
 				catch (Exception projectError2)
 				{
 					ProjectData.SetProjectError(projectError2);
 					ProjectData.ClearProjectError();
+				}
+				finally
+				{
+					speechSynthesizer.Dispose();
 				}
 			}
 		}
