@@ -21,8 +21,7 @@ namespace STspeech
 					// Each pass grows the array to count+1 slots, so it ends one longer than
 					// CmdArgs; UBound equals CmdArgs.Length.
 					args = (string[])Utils.CopyArray(args, new string[count + 1]);
-					int index = count - 1;
-					args[index] = text;
+					args[count - 1] = text;
 				}
 			}
 			if (args == null)
@@ -31,14 +30,12 @@ namespace STspeech
 			}
 			SpeechSynthesizer speechSynthesizer = null;
 			string value = "";
-			string language = args[0];
-			string languagePrefix = Strings.Left(language, 3);
-			int upperBound = Information.UBound(args, 1);
+			string languagePrefix = Strings.Left(args[0], 3);
 			checked
 			{
 				// Ends at CmdArgs.Length - 1, so CmdArgs stays in range: 3 arguments join
 				// CmdArgs[1] and CmdArgs[2].
-				int lastIndex = upperBound - 1;
+				int lastIndex = Information.UBound(args, 1) - 1;
 				for (int argIndex = 1; argIndex <= lastIndex; argIndex++)
 				{
 					value = value + " " + CmdArgs[argIndex];
