@@ -13,7 +13,7 @@ namespace STspeech
 		{
 			string[] args = null;
 			int count = 0;
-			foreach (string text in CmdArgs)
+			foreach (string arg in CmdArgs)
 			{
 				checked
 				{
@@ -21,7 +21,7 @@ namespace STspeech
 					// Each pass grows the array to count+1 slots, so it ends one longer than
 					// CmdArgs; UBound equals CmdArgs.Length.
 					args = (string[])Utils.CopyArray(args, new string[count + 1]);
-					args[count - 1] = text;
+					args[count - 1] = arg;
 				}
 			}
 			if (args == null)
@@ -29,7 +29,7 @@ namespace STspeech
 				return;
 			}
 			SpeechSynthesizer speechSynthesizer = null;
-			string value = "";
+			string words = "";
 			string languagePrefix = Strings.Left(args[0], 3);
 			checked
 			{
@@ -38,7 +38,7 @@ namespace STspeech
 				int lastIndex = Information.UBound(args, 1) - 1;
 				for (int argIndex = 1; argIndex <= lastIndex; argIndex++)
 				{
-					value = value + " " + CmdArgs[argIndex];
+					words = words + " " + CmdArgs[argIndex];
 				}
 				try
 				{
@@ -66,22 +66,22 @@ namespace STspeech
 				}
 				else
 				{
-					foreach (InstalledVoice installedVoice2 in speechSynthesizer.GetInstalledVoices())
+					foreach (InstalledVoice installedVoice in speechSynthesizer.GetInstalledVoices())
 					{
-						VoiceInfo voiceInfo2 = installedVoice2.VoiceInfo;
-						if (Strings.InStr(voiceInfo2.Culture.ToString(), "JP", CompareMethod.Binary) > 0)
+						VoiceInfo voiceInfo = installedVoice.VoiceInfo;
+						if (Strings.InStr(voiceInfo.Culture.ToString(), "JP", CompareMethod.Binary) > 0)
 						{
-							speechSynthesizer.SelectVoice(voiceInfo2.Name);
+							speechSynthesizer.SelectVoice(voiceInfo.Name);
 						}
 					}
 				}
 				try
 				{
-					speechSynthesizer.Speak(value);
+					speechSynthesizer.Speak(words);
 				}
-				catch (Exception projectError2)
+				catch (Exception projectError)
 				{
-					ProjectData.SetProjectError(projectError2);
+					ProjectData.SetProjectError(projectError);
 					ProjectData.ClearProjectError();
 				}
 				finally
